@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Remoting.Contexts;
+using System.Runtime.Remoting.Messaging;
+using Ch.Elca.Iiop.Idl;
+
+namespace tGEventManagement
+{
+    [RepositoryIDAttribute("IDL:tGEventManagement/DEFAULT_RANK_MESSAGE:1.0")]
+    public sealed class DEFAULT_RANK_MESSAGE : IIdlEntity
+    {
+        public const  Int32 ConstVal = 1;
+
+        private DEFAULT_RANK_MESSAGE()
+        {
+
+        }
+    }
+}

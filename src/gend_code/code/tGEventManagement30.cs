@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Remoting.Contexts;
+using System.Runtime.Remoting.Messaging;
+using Ch.Elca.Iiop.Idl;
+
+namespace tGEventManagement
+{
+    [RepositoryIDAttribute("IDL:tGEventManagement/POCA_NOT_USED_2:1.0")]
+    public sealed class POCA_NOT_USED_2 : IIdlEntity
+    {
+        public const  Int32 ConstVal = 8;
+
+        private POCA_NOT_USED_2()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Remoting.Contexts;
+using System.Runtime.Remoting.Messaging;
+using Ch.Elca.Iiop.Idl;
+
+namespace tGEventManagement
+{
+    [RepositoryIDAttribute("IDL:tGEventManagement/POCA_HAS_DUP_DETECT:1.0")]
+    public sealed class POCA_HAS_DUP_DETECT : IIdlEntity
+    {
+        public const  Int32 ConstVal = 1024;
+
+        private POCA_HAS_DUP_DETECT()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using Ch.Elca.Iiop.Idl;
+
+namespace tGAgent {
+
+[RepositoryID("IDL:tGAgent/REXEC_NO_MERGE:1.0")]
+public sealed class REXEC_NO_MERGE : IIdlEntity {
+public const Int16 ConstVal = unchecked ((Int16) 0x4000L);
+private REXEC_NO_MERGE() {}
+}
+} // tGAgent
