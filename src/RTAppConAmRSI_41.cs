@@ -408,9 +408,9 @@ namespace tGEventManagement_30 {
         
         [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
         [Ch.Elca.Iiop.Idl.IdlSequenceAttribute(0)]
-        public tGEventManagement_30.MoniCntDcDefs_10.SCounter[] seqQueryEntries;
+        public MoniCntDcDefs_10.SCounter[] seqQueryEntries;
         
-        public SMonitoringQuerySet_10(int lPolicyID, tGEventManagement_30.MoniCntDcDefs_10.SCounter[] seqQueryEntries) {
+        public SMonitoringQuerySet_10(int lPolicyID, MoniCntDcDefs_10.SCounter[] seqQueryEntries) {
             this.lPolicyID = lPolicyID;
             this.seqQueryEntries = seqQueryEntries;
         }

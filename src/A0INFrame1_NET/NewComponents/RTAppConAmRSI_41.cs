@@ -618,6 +618,13 @@ namespace tGAMServer {
 	}
 
 	[Ch.Elca.Iiop.Idl.IdlStructAttribute()]
+	[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:tGAMServer/SDefaultDiscoverySettingsAM40:1.0")]
+	[Ch.Elca.Iiop.Idl.ExplicitSerializationOrdered()]
+	[System.Serializable, System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto)]
+	public struct SDefaultDiscoverySettingsAM40 : Ch.Elca.Iiop.Idl.IIdlEntity {
+	}
+
+	[Ch.Elca.Iiop.Idl.IdlStructAttribute()]
 	[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:tGAMServer/SLocalDiscoverySettingsAM40:1.0")]
 	[Ch.Elca.Iiop.Idl.ExplicitSerializationOrdered()]
 	[System.Serializable, System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto)]

@@ -215,7 +215,7 @@ namespace tGActionManagement
             System.Int16 modus,
             /*out*/     //// ns ExecHist::
             [IdlSequence(0L)]
-            out tGActionManagement.ExecHist.SExecHistEntry[] seqHistory
+            out ExecHist.SExecHistEntry[] seqHistory
             );
 
         /**
@@ -235,7 +235,7 @@ namespace tGActionManagement
             System.Int16 modus,
             /*out*/     //// ns ExecHist::
             [IdlSequence(0L)]
-            out tGActionManagement.ExecHist.SExecHistEntry[] seqHistory
+            out ExecHist.SExecHistEntry[] seqHistory
             );
 
     };

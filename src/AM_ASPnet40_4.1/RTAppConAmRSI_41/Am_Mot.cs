@@ -94,9 +94,9 @@ namespace tGAMServer {
 			,
 			int lTransID
 			,
-			tGAMServer.MethodDefs.SMethodIn sIn
+			MethodDefs.SMethodIn sIn
 			,
-			out tGAMServer.MethodDefs.SMethodOut sOut);
+			out MethodDefs.SMethodOut sOut);
 
 		[FromIdlName("executeASyncMethod")]
 		long executeASyncMethod(
@@ -104,7 +104,7 @@ namespace tGAMServer {
 			,
 			int lTransID
 			,
-			tGAMServer.MethodDefs.SMethodIn sIn
+			MethodDefs.SMethodIn sIn
 			,
 			out int lRefID);
 

@@ -209,7 +209,7 @@ namespace tGAMServer {
 			long getMethodsInProgress(
 			int					lSessionID
 			,
-			[IdlSequence(0L)] out tGAMServer.MethodDefs.SMethodResult[] seqInProgress);
+			[IdlSequence(0L)] out MethodDefs.SMethodResult[] seqInProgress);
 
 		[FromIdlName("checkMethodInProgress")]
 			long checkMethodInProgress(

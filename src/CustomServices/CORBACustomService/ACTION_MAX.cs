@@ -1,4 +1,3 @@
-using Ch.Elca.Iiop.Marshalling;
 using Ch.Elca.Iiop.Idl;
 using omg.org.CORBA;
 using tGActionManagement;

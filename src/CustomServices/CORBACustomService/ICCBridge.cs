@@ -1,5 +1,4 @@
 using System;
-using Ch.Elca.Iiop.Marshalling;
 using Ch.Elca.Iiop.Idl;
 using omg.org.CORBA;
 using tGActionManagement;

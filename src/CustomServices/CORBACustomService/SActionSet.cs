@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Ch.Elca.Iiop.Marshalling;
 using Ch.Elca.Iiop.Idl;
 using omg.org.CORBA;
 using tGActionManagement;

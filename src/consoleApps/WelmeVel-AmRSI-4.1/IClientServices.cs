@@ -1,4 +1,12 @@
 namespace ClientServices {
+    [Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:ClientServices/IClientServices:1.0")]
+    [Ch.Elca.Iiop.Idl.InterfaceTypeAttribute(Ch.Elca.Iiop.Idl.IdlTypeInterface.ConcreteInterface)]
+    public interface IClientServices : Ch.Elca.Iiop.Idl.IIdlEntity {
+    }
+    [Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:ClientServices/ISessionManager:1.0")]
+    [Ch.Elca.Iiop.Idl.InterfaceTypeAttribute(Ch.Elca.Iiop.Idl.IdlTypeInterface.ConcreteInterface)]
+    public interface ISessionManager : Ch.Elca.Iiop.Idl.IIdlEntity {
+    }
     [Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:ClientServices/SYSHIST_SERVER:1.0")]
     public sealed class SYSHIST_SERVER : Ch.Elca.Iiop.Idl.IIdlEntity {
         public const int ConstVal = 1;

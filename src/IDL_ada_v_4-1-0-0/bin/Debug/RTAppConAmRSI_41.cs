@@ -196,6 +196,102 @@ namespace tGAMObjectSearch {
 
 namespace tGAMObjectSearch {
   /// <summary>
+  /// struct to represent the IDL struct tGAMObjectSearch/SObjectSearchResult
+  /// </summary>
+  [IdlStruct()]
+  [RepositoryID("IDL:tGAMObjectSearch/SObjectSearchResult:1.0")]
+  [ExplicitSerializationOrdered()]
+  [Serializable()]
+  [StructLayout(LayoutKind.Auto)]
+  public struct SObjectSearchResult : Ch.Elca.Iiop.Idl.IIdlEntity{
+  }
+}
+
+namespace tGAMObjectSearch {
+  /// <summary>
+  /// struct to represent the IDL struct tGAMObjectSearch/SObjectSearchCriteria
+  /// </summary>
+  [IdlStruct()]
+  [RepositoryID("IDL:tGAMObjectSearch/SObjectSearchCriteria:1.0")]
+  [ExplicitSerializationOrdered()]
+  [Serializable()]
+  [StructLayout(LayoutKind.Auto)]
+  public struct SObjectSearchCriteria : Ch.Elca.Iiop.Idl.IIdlEntity{
+  }
+}
+
+namespace tGAMObjectSearch {
+  /// <summary>
+  /// struct to represent the IDL struct tGAMObjectSearch/SMNSearchResult
+  /// </summary>
+  [IdlStruct()]
+  [RepositoryID("IDL:tGAMObjectSearch/SMNSearchResult:1.0")]
+  [ExplicitSerializationOrdered()]
+  [Serializable()]
+  [StructLayout(LayoutKind.Auto)]
+  public struct SMNSearchResult : Ch.Elca.Iiop.Idl.IIdlEntity{
+    
+    
+    [ExplicitSerializationOrderNr(0)]
+    public SObjectSearchResult _base;
+    
+    [ExplicitSerializationOrderNr(1)]
+    public short sAnyVer;
+    
+    [ExplicitSerializationOrderNr(2)]
+    [ObjectIdlType(IdlTypeObject.Any)]
+    public object anyExt;
+    
+    /// <summary>
+    /// constructor for initialising all members
+    /// </summary>
+    public SMNSearchResult(SObjectSearchResult _base, short sAnyVer, object anyExt){
+      this._base = _base;
+      this.sAnyVer = sAnyVer;
+      this.anyExt = anyExt;
+    }
+  }
+}
+
+namespace tGAMObjectSearch {
+  /// <summary>
+  /// struct to represent the IDL struct tGAMObjectSearch/SDCSearchResult
+  /// </summary>
+  [IdlStruct()]
+  [RepositoryID("IDL:tGAMObjectSearch/SDCSearchResult:1.0")]
+  [ExplicitSerializationOrdered()]
+  [Serializable()]
+  [StructLayout(LayoutKind.Auto)]
+  public struct SDCSearchResult : Ch.Elca.Iiop.Idl.IIdlEntity{
+    
+    
+    [ExplicitSerializationOrderNr(0)]
+    public SObjectSearchResult _base;
+    
+    [ExplicitSerializationOrderNr(1)]
+    public tGAMObjectSearch.SDCSearchResult_package.SDCFields_30 extDC_30;
+    
+    [ExplicitSerializationOrderNr(2)]
+    public short sAnyVer;
+    
+    [ExplicitSerializationOrderNr(3)]
+    [ObjectIdlType(IdlTypeObject.Any)]
+    public object anyExt;
+    
+    /// <summary>
+    /// constructor for initialising all members
+    /// </summary>
+    public SDCSearchResult(SObjectSearchResult _base, tGAMObjectSearch.SDCSearchResult_package.SDCFields_30 extDC_30, short sAnyVer, object anyExt){
+      this._base = _base;
+      this.extDC_30 = extDC_30;
+      this.sAnyVer = sAnyVer;
+      this.anyExt = anyExt;
+    }
+  }
+}
+
+namespace tGAMObjectSearch {
+  /// <summary>
   /// struct to represent the IDL union tGAMObjectSearch/SearchResultSelector
   /// </summary>
   [IdlUnion()]

@@ -24,6 +24,18 @@ namespace ServerServices
 			[WideChar(true)] [StringValue] [IdlSequence(0L)] string[] EvColumns, bool bUpdate);
 	}
 
+	[RepositoryID("IDL:ServerServices/INotifyClient:1.0")]
+	[InterfaceType(IdlTypeInterface.ConcreteInterface)]
+	public interface INotifyClient : IIdlEntity
+	{
+	}
+
+	[RepositoryID("IDL:ServerServices/IPinger:1.0")]
+	[InterfaceType(IdlTypeInterface.ConcreteInterface)]
+	public interface IPinger : IIdlEntity
+	{
+	}
+
 	[Serializable]
 	[RepositoryID("IDL:ServerServices/eClientCondition:1.0")]
 	[IdlEnum]

@@ -45,7 +45,7 @@ namespace tGAMServer {
         long getCustomUUIDs(int lSessionID, [WideChar(false)] [StringValue()] out string uuidDC, [StringValue()] [WideChar(false)] out string uuidMOT);
 
         [FromIdlName("getStatValueCounterUnitTable")]
-        long getStatValueCounterUnitTable(int lSessionID, [IdlSequence(0)] out tGAMServer.DCRegistration.SCounterUnitInfo[] counterUnitTable);
+        long getStatValueCounterUnitTable(int lSessionID, [IdlSequence(0)] out DCRegistration.SCounterUnitInfo[] counterUnitTable);
 
         [FromIdlName("getSapPropertyInfo")]
         long getSapPropertyInfo(int lSessionID, [WideChar(true)] [StringValue()] [IdlSequence(0)] string[] seqSIDs, short sTimeoutSecPerCall, short sTimeoutSecOverAll, short sWantStructVers, out SapInfoNutShell info);

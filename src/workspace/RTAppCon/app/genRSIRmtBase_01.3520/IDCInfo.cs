@@ -9,7 +9,7 @@ namespace tGAMServer {
     public interface IDCInfo : Ch.Elca.Iiop.Idl.IIdlEntity {
 
         [FromIdlName("getInfo")]
-        long getInfo(int lSessionID, out tGAMServer.DCRegistration.SDCInfo info);
+        long getInfo(int lSessionID, out DCRegistration.SDCInfo info);
 
         [FromIdlName("hasConfigurations")]
         long hasConfigurations(int lSessionID, out bool bIndicator);
@@ -21,10 +21,10 @@ namespace tGAMServer {
         long hasMethods(int lSessionID, out bool bIndicator);
 
         [FromIdlName("getMethods")]
-        long getMethods(int lSessionID, [IdlSequence(0)] out tGAMServer.DCRegistration.SDCMethodDef[] seqMethods);
+        long getMethods(int lSessionID, [IdlSequence(0)] out DCRegistration.SDCMethodDef[] seqMethods);
 
         [FromIdlName("getMethod")]
-        long getMethod(int lSessionID, int lMethodID, out tGAMServer.DCRegistration.SDCMethodDef methodDef);
+        long getMethod(int lSessionID, int lMethodID, out DCRegistration.SDCMethodDef methodDef);
 
         [FromIdlName("getMethodErrorCodes")]
         long getMethodErrorCodes(int lSessionID, int lMethodID, [IdlSequence(0)] out tGCommon.SIdNamePair[] seqCodes);

@@ -27,10 +27,10 @@ namespace tGAMServer {
         long getParent(int lSessionID, out IManagedNode orMN);
 
         [FromIdlName("executeSyncMethod")]
-        long executeSyncMethod(int lSessionID, int lTransID, tGAMServer.MethodDefs.SMethodIn sIn, out tGAMServer.MethodDefs.SMethodOut sOut);
+        long executeSyncMethod(int lSessionID, int lTransID, MethodDefs.SMethodIn sIn, out MethodDefs.SMethodOut sOut);
         
         [FromIdlName("executeASyncMethod")]
-        long executeASyncMethod(int lSessionID, int lTransID, tGAMServer.MethodDefs.SMethodIn sIn, out int lRefID);
+        long executeASyncMethod(int lSessionID, int lTransID, MethodDefs.SMethodIn sIn, out int lRefID);
 
         [FromIdlName("getFrameworkVersion")]
         long getFrameworkVersion(int lSessionID, out tGCommon.SVersion sVer);

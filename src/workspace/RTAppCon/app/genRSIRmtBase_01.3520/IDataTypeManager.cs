@@ -15,7 +15,7 @@ namespace tGAMServer {
         long getAnyByRepositoryID(int lSessionID, [StringValue()] [WideChar(false)] string strRepositoryID, [ObjectIdlType(IdlTypeObject.Any)] out object aDatatype);
         
         [FromIdlName("getObjectsWithSameConfig")]
-        long getObjectsWithSameConfig(int lSessionID, tGAMServer.DCRegistration.RegTypes eObjectType, [WideChar(false)] [StringValue()] string strRepositoryID, [IdlSequence(0)] out tGCommon.SIdNamePair[] seqObjectUUIDs);
+        long getObjectsWithSameConfig(int lSessionID, DCRegistration.RegTypes eObjectType, [WideChar(false)] [StringValue()] string strRepositoryID, [IdlSequence(0)] out tGCommon.SIdNamePair[] seqObjectUUIDs);
     }
 }
 

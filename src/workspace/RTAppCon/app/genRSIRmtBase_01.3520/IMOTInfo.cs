@@ -8,7 +8,7 @@ namespace tGAMServer {
     public interface IMOTInfo : Ch.Elca.Iiop.Idl.IIdlEntity {
 
         [FromIdlName("getInfo")]
-        long getInfo(int lSessionID, out tGAMServer.DCRegistration.SMOTInfo info);
+        long getInfo(int lSessionID, out DCRegistration.SMOTInfo info);
 
         [FromIdlName("getPossibleStates")]
         long getPossibleStates(int lSessionID, [IdlSequence(0)] out tGAMServer.SMEStatusInfo[] seqStates);
@@ -48,10 +48,10 @@ namespace tGAMServer {
         long getStatValueCountersPerCategory(int lSessionID, int sCategoryID, [IdlSequence(0)] out tGCommon.SIdWNamePair[] counters);
 
         [FromIdlName("getStatValueCountersInfoPerCategory")]
-        long getStatValueCountersInfoPerCategory(int lSessionID, int lCategoryID, [IdlSequence(0)] out tGAMServer.DCRegistration.SStatValCounterInfo[] counterInfoSeq);
+        long getStatValueCountersInfoPerCategory(int lSessionID, int lCategoryID, [IdlSequence(0)] out DCRegistration.SStatValCounterInfo[] counterInfoSeq);
 
         [FromIdlName("getStatValueCounterInfo")]
-        long getStatValueCounterInfo(int lSessionID, int sCounterID, out tGAMServer.DCRegistration.SStatValCounterInfo counterInfo);
+        long getStatValueCounterInfo(int lSessionID, int sCounterID, out DCRegistration.SStatValCounterInfo counterInfo);
         
         [FromIdlName("hasEventClasses")]
         long hasEventClasses(int lSessionID, out bool bIndicator);
@@ -64,19 +64,19 @@ namespace tGAMServer {
 
 
         [FromIdlName("hasMethods")]
-        long hasMethods(int lSessionID, tGAMServer.DCRegistration.RegTypes type, out bool bIndicator);
+        long hasMethods(int lSessionID, DCRegistration.RegTypes type, out bool bIndicator);
 
         [FromIdlName("getMethods")]
-        long getMethods(int lSessionID, tGAMServer.DCRegistration.RegTypes type, [IdlSequence(0)] out tGAMServer.DCRegistration.SDCMethodDef[] seqMethods);
+        long getMethods(int lSessionID, DCRegistration.RegTypes type, [IdlSequence(0)] out DCRegistration.SDCMethodDef[] seqMethods);
 
         [FromIdlName("getMethod")]
-        long getMethod(int lSessionID, int lMethodID, tGAMServer.DCRegistration.RegTypes type, out tGAMServer.DCRegistration.SDCMethodDef methodDef);
+        long getMethod(int lSessionID, int lMethodID, DCRegistration.RegTypes type, out DCRegistration.SDCMethodDef methodDef);
 
         [FromIdlName("getMethodErrorCodes")]
-        long getMethodErrorCodes(int lSessionID, tGAMServer.DCRegistration.RegTypes type, int lMethodID, [IdlSequence(0)] out tGCommon.SIdNamePair[] seqCodes);
+        long getMethodErrorCodes(int lSessionID, DCRegistration.RegTypes type, int lMethodID, [IdlSequence(0)] out tGCommon.SIdNamePair[] seqCodes);
 
         [FromIdlName("getMethodErrorDescription")]
-        long getMethodErrorDescription(int lSessionID, tGAMServer.DCRegistration.RegTypes type, int lMethodID, int lErrorCode, [WideChar(true)] [StringValue()] out string wstrErrorDesc);
+        long getMethodErrorDescription(int lSessionID, DCRegistration.RegTypes type, int lMethodID, int lErrorCode, [WideChar(true)] [StringValue()] out string wstrErrorDesc);
 
         [FromIdlName("hasProperties")]
         long hasProperties(int lSessionID, out bool bIndicator);

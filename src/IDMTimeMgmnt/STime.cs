@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+using Ch.Elca.Iiop.Idl;
+
+namespace IDMTimeMgmnt {
+
+[Serializable, StructLayout(LayoutKind.Auto), ExplicitSerializationOrdered, IdlStruct, RepositoryID("IDL:IDMTimeMgmnt/STime:1.0")]
+public struct STime : IIdlEntity {
+}
+} // IDMTimeMgmnt
