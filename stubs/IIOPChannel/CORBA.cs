@@ -1,5 +1,6 @@
 // Stand-in for IIOP.NET's IIOPChannel assembly: the CORBA system exceptions that src/ throws.
 using System;
+using System.Runtime.Serialization;
 
 namespace omg.org.CORBA {
 
@@ -15,6 +16,15 @@ namespace omg.org.CORBA {
             Minor = minor;
             Status = status;
         }
+        protected CorbaSystemException(SerializationInfo info, StreamingContext context) : base(info, context) {
+            Minor = info.GetInt32("Minor");
+            Status = (CompletionStatus)info.GetValue("Status", typeof(CompletionStatus));
+        }
+        public override void GetObjectData(SerializationInfo info, StreamingContext context) {
+            base.GetObjectData(info, context);
+            info.AddValue("Minor", Minor);
+            info.AddValue("Status", Status, typeof(CompletionStatus));
+        }
         public int Minor { get; }
         public CompletionStatus Status { get; }
     }
@@ -25,6 +35,8 @@ namespace omg.org.CORBA {
         public BAD_OPERATION(int minor, CompletionStatus status)
             : base("CORBA BAD_OPERATION", minor, status) {
         }
+        protected BAD_OPERATION(SerializationInfo info, StreamingContext context) : base(info, context) {
+        }
     }
 
     /// <summary>A parameter that the operation refuses.</summary>
@@ -32,6 +44,8 @@ namespace omg.org.CORBA {
     public class BAD_PARAM : CorbaSystemException {
         public BAD_PARAM(int minor, CompletionStatus status)
             : base("CORBA BAD_PARAM", minor, status) {
+        }
+        protected BAD_PARAM(SerializationInfo info, StreamingContext context) : base(info, context) {
         }
     }
 }

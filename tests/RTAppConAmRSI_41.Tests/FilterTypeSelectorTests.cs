@@ -40,8 +40,12 @@ namespace RTAppConAmRSI_41.Tests {
 
         [Fact]
         public void ReadingABranchThatIsNotHeldIsRefused() {
-            Assert.Throws<BAD_OPERATION>(() => ByDisplayName("*temp*").GetuniqMO());
+            BAD_OPERATION refused = Assert.Throws<BAD_OPERATION>(() => ByDisplayName("*temp*").GetuniqMO());
             Assert.Throws<BAD_OPERATION>(() => ByUniqueMO("DB01").GetdispMO());
+
+            BAD_OPERATION passedOn = Remoting.RoundTrip(refused);
+            Assert.Equal(34, passedOn.Minor);
+            Assert.Equal(CompletionStatus.Completed_MayBe, passedOn.Status);
 
             FilterTypeSelector unset = Remoting.RoundTrip(new FilterTypeSelector());
             Assert.False(unset.IsInitalized);
