@@ -452,11 +452,10 @@ namespace tGAMServer {
 		[return: Ch.Elca.Iiop.Idl.StringValueAttribute()]
 		[return: Ch.Elca.Iiop.Idl.WideCharAttribute(true)]
 		public string GetdispMO () {
-			bool o = true;
-			if (!m_initalized.Equals(o)) {
+			if (!m_initalized.Equals(true)) {
 				throw new omg.org.CORBA.BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
 			}
-			if (!m_discriminator.Equals(o)) {
+			if (!m_discriminator.Equals(true)) {
 				throw new omg.org.CORBA.BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
 			}
 			return m_dispMO;
@@ -469,11 +468,10 @@ namespace tGAMServer {
 		}
 
 		public SMOUniqueFilter GetuniqMO () {
-			bool o = true;
-			if (!m_initalized.Equals(o)) {
+			if (!m_initalized.Equals(true)) {
 				throw new omg.org.CORBA.BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
 			}
-			if (m_discriminator.Equals(o)) {
+			if (m_discriminator.Equals(true)) {
 				throw new omg.org.CORBA.BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
 			}
 			return m_uniqMO;
@@ -487,10 +485,9 @@ namespace tGAMServer {
 
 		// union specific operations
 		public void SetDefault (bool discrVal) {
-			bool o = true;
 			m_initalized = true;
 			m_discriminator = discrVal;
-			if (!m_discriminator.Equals(o) && !m_discriminator.Equals(false)) {
+			if (!m_discriminator.Equals(true) && !m_discriminator.Equals(false)) {
 				return;
 			} else {
 				throw new omg.org.CORBA.BAD_PARAM(34, CompletionStatus.Completed_MayBe);
@@ -499,8 +496,7 @@ namespace tGAMServer {
 
 		// remoting/serialization specific methods
 		private static System.Reflection.FieldInfo GetFieldForDiscriminator (bool discrVal) {
-			bool o = true;
-			if (!discrVal.Equals(o)) {
+			if (!discrVal.Equals(true)) {
 				if (!discrVal.Equals(false)) {
 					return null;
 				} else {
@@ -518,11 +514,10 @@ namespace tGAMServer {
 		}
 
 		public void GetObjectData (System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) {
-			bool o = true;
 			info.AddValue("m_initalized", m_initalized, typeof(bool));
 			if (m_initalized) {
 				info.AddValue("m_discriminator", m_discriminator, typeof(bool));
-				if (!m_discriminator.Equals(o)) {
+				if (!m_discriminator.Equals(true)) {
 					if (!m_discriminator.Equals(false)) {
 						return;
 					} else {
@@ -538,11 +533,10 @@ namespace tGAMServer {
 		}
 
 		private FilterTypeSelector (System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) {
-			bool o = true;
 			m_initalized = (bool)info.GetValue("m_initalized", typeof(bool));
 			if (m_initalized) {
 				m_discriminator = (bool)info.GetValue("m_discriminator", typeof(bool));
-				if (!m_discriminator.Equals(o)) {
+				if (!m_discriminator.Equals(true)) {
 					if (!m_discriminator.Equals(false)) {
 						return;
 					} else {
