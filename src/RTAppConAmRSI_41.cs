@@ -13,13 +13,13 @@ namespace tGEventManagement {
     [Serializable()]
     public struct SEvtQueryEntry : Ch.Elca.Iiop.Idl.IIdlEntity {
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(0)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(0)]
         public int ulCatClass;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(1)]
         public short usSeverity;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(2)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(2)]
         public short usSendCriteria;
         
         public SEvtQueryEntry(int ulCatClass, short usSeverity, short usSendCriteria) {
@@ -36,10 +36,10 @@ namespace tGEventManagement {
     [Serializable()]
     public struct SEvtQuerySet : Ch.Elca.Iiop.Idl.IIdlEntity {
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(0)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(0)]
         public int lPolicyID;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(1)]
         [Ch.Elca.Iiop.Idl.IdlSequenceAttribute(0)]
         public tGEventManagement.SEvtQueryEntry[] queryEntries;
         
@@ -56,10 +56,10 @@ namespace tGEventManagement {
     [Serializable()]
     public struct SStatValQuerySet : Ch.Elca.Iiop.Idl.IIdlEntity {
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(0)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(0)]
         public int m_lPolicyID;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(1)]
         [Ch.Elca.Iiop.Idl.IdlSequenceAttribute(0)]
         public tGEventManagement.SCounter[] m_QueryEntries;
         
@@ -229,13 +229,13 @@ namespace tGEventManagement_30 {
     [Serializable()]
     public struct SPolicyInfo : Ch.Elca.Iiop.Idl.IIdlEntity {
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(0)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(0)]
         public int lPolicyId;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(1)]
         public int lRuleId;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(2)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(2)]
         public short usPolicyRevision;
         
         public SPolicyInfo(int lPolicyId, int lRuleId, short usPolicyRevision) {
@@ -252,44 +252,44 @@ namespace tGEventManagement_30 {
     [Serializable()]
     public struct SRawEvent : Ch.Elca.Iiop.Idl.IIdlEntity {
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(0)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(0)]
         public short nEventInfo;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(1)]
         public short usPrio;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(2)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(2)]
         public int nCategoryID;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(3)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(3)]
         public int nClassID;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(4)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(4)]
         public short usSeverity;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(5)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(5)]
         [Ch.Elca.Iiop.Idl.StringValueAttribute()]
         [Ch.Elca.Iiop.Idl.WideCharAttribute(true)]
         public string strMessage;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(6)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(6)]
         [Ch.Elca.Iiop.Idl.WideCharAttribute(true)]
         [Ch.Elca.Iiop.Idl.StringValueAttribute()]
         public string wstrAdditionalInfo;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(7)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(7)]
         public int creationTime;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(8)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(8)]
         public short nTimesOccured;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(9)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(9)]
         public double dStatValEventValue;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(10)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(10)]
         public tGEventManagement_30.SPolicyInfo PolicyInfo;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(11)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(11)]
         [Ch.Elca.Iiop.Idl.ObjectIdlTypeAttribute(Ch.Elca.Iiop.Idl.IdlTypeObject.Any)]
         public object aExtension;
         
@@ -316,26 +316,26 @@ namespace tGEventManagement_30 {
     [Serializable()]
     public struct RawEventPackage : Ch.Elca.Iiop.Idl.IIdlEntity {
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(0)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(0)]
         [Ch.Elca.Iiop.Idl.WideCharAttribute(false)]
         [Ch.Elca.Iiop.Idl.StringValueAttribute()]
         public string uuidServer;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(1)]
         [Ch.Elca.Iiop.Idl.WideCharAttribute(false)]
         [Ch.Elca.Iiop.Idl.StringValueAttribute()]
         public string uuidME;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(2)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(2)]
         public int lPackageID;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(3)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(3)]
         public bool bReSendFlag;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(4)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(4)]
         public tGAMServer.eEvtSrc EventSource;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(5)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(5)]
         [Ch.Elca.Iiop.Idl.IdlSequenceAttribute(0)]
         public tGEventManagement_30.SRawEvent[] rawEventSet;
         
@@ -356,16 +356,16 @@ namespace tGEventManagement_30 {
     [Serializable()]
     public struct SStdEvtQueryEntry : Ch.Elca.Iiop.Idl.IIdlEntity {
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(0)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(0)]
         public int lCategory;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(1)]
         public int lClass;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(2)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(2)]
         public short usSeverity;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(3)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(3)]
         public short usSendCriteria;
         
         public SStdEvtQueryEntry(int lCategory, int lClass, short usSeverity, short usSendCriteria) {
@@ -383,10 +383,10 @@ namespace tGEventManagement_30 {
     [Serializable()]
     public struct SStdEvtQuerySet_10 : Ch.Elca.Iiop.Idl.IIdlEntity {
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(0)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(0)]
         public int lPolicyID;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(1)]
         [Ch.Elca.Iiop.Idl.IdlSequenceAttribute(0)]
         public tGEventManagement_30.SStdEvtQueryEntry[] seqQueryEntries;
         
@@ -403,10 +403,10 @@ namespace tGEventManagement_30 {
     [Serializable()]
     public struct SMonitoringQuerySet_10 : Ch.Elca.Iiop.Idl.IIdlEntity {
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(0)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(0)]
         public int lPolicyID;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(1)]
         [Ch.Elca.Iiop.Idl.IdlSequenceAttribute(0)]
         public MoniCntDcDefs_10.SCounter[] seqQueryEntries;
         
@@ -423,13 +423,13 @@ namespace tGEventManagement_30 {
     [Serializable()]
     public struct SReportingQueryEntry_10 : Ch.Elca.Iiop.Idl.IIdlEntity {
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(0)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(0)]
         public int m_lCounterID;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(1)]
         public int m_lCategory;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(2)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(2)]
         public int m_lReportingIntervall;
         
         public SReportingQueryEntry_10(int m_lCounterID, int m_lCategory, int m_lReportingIntervall) {
@@ -446,10 +446,10 @@ namespace tGEventManagement_30 {
     [Serializable()]
     public struct SReportingQuerySet_10 : Ch.Elca.Iiop.Idl.IIdlEntity {
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(0)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(0)]
         public int lPolicyID;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(1)]
         [Ch.Elca.Iiop.Idl.IdlSequenceAttribute(0)]
         public tGEventManagement_30.SReportingQueryEntry_10[] seqQueryEntries;
         
@@ -565,18 +565,18 @@ namespace tGEventManagement_30 {
     [Serializable()]
     public struct SQuerySetUnit : Ch.Elca.Iiop.Idl.IIdlEntity {
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(0)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(0)]
         public short usQuerySetType;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(1)]
         public short usQuerySetVersion;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(2)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(2)]
         [Ch.Elca.Iiop.Idl.StringValueAttribute()]
         [Ch.Elca.Iiop.Idl.WideCharAttribute(false)]
         public string strServerUUID;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(3)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(3)]
         [Ch.Elca.Iiop.Idl.ObjectIdlTypeAttribute(Ch.Elca.Iiop.Idl.IdlTypeObject.Any)]
         public object aQuerySet;
         
@@ -694,19 +694,19 @@ namespace CCBridge {
     [Serializable()]
     public struct SReactionParameter : Ch.Elca.Iiop.Idl.IIdlEntity {
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(0)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(0)]
         [Ch.Elca.Iiop.Idl.WideCharAttribute(true)]
         [Ch.Elca.Iiop.Idl.StringValueAttribute()]
         public string hDevice;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(1)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(1)]
         [Ch.Elca.Iiop.Idl.IdlSequenceAttribute(0)]
         public byte[] SEQParameter;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(2)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(2)]
         public int lVersion;
         
-        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(((short)(3)))]
+        [Ch.Elca.Iiop.Idl.ExplicitSerializationOrderNr(3)]
         public int lCount;
         
         public SReactionParameter(string hDevice, byte[] SEQParameter, int lVersion, int lCount) {

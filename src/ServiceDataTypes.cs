@@ -137,7 +137,7 @@ namespace tGStatValManagement
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const short ConstVal = ((short)(0));
+        public const short ConstVal = 0;
         
         private STV_COLL_MOS_USE_DISP_NAME()
         {
@@ -150,7 +150,7 @@ namespace tGStatValManagement
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const short ConstVal = ((short)(1));
+        public const short ConstVal = 1;
         
         private STV_COLL_MOS_USE_SHOW_PATH()
         {
@@ -230,7 +230,7 @@ namespace tGFileTransfer
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const short ConstVal = ((short)(0));
+        public const short ConstVal = 0;
         
         private PO_NONE()
         {
@@ -243,7 +243,7 @@ namespace tGFileTransfer
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const short ConstVal = ((short)(1));
+        public const short ConstVal = 1;
         
         private PO_ZIPPED()
         {
@@ -256,7 +256,7 @@ namespace tGFileTransfer
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const short ConstVal = ((short)(2));
+        public const short ConstVal = 2;
         
         private PO_TRANSACTION()
         {
@@ -269,7 +269,7 @@ namespace tGFileTransfer
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const short ConstVal = ((short)(4));
+        public const short ConstVal = 4;
         
         private PO_COPY_TEMP()
         {
@@ -282,7 +282,7 @@ namespace tGFileTransfer
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const short ConstVal = ((short)(8));
+        public const short ConstVal = 8;
         
         private PO_CRC32()
         {
@@ -332,7 +332,7 @@ namespace tGFileTransfer
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const short ConstVal = ((short)(0));
+        public const short ConstVal = 0;
         
         private FO_PLAIN()
         {
@@ -345,7 +345,7 @@ namespace tGFileTransfer
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const short ConstVal = ((short)(1));
+        public const short ConstVal = 1;
         
         private FO_ZIPPED()
         {
@@ -540,7 +540,7 @@ namespace tGAMRefCfg
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const short ConstVal = ((short)(1));
+        public const short ConstVal = 1;
         
         private RCIO_CREATE_NEW_REFS()
         {
@@ -553,7 +553,7 @@ namespace tGAMRefCfg
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const short ConstVal = ((short)(2));
+        public const short ConstVal = 2;
         
         private RCIO_IGNORE_DC_UNREG()
         {
@@ -566,7 +566,7 @@ namespace tGAMRefCfg
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const short ConstVal = ((short)(4));
+        public const short ConstVal = 4;
         
         private RCIO_IGNORE_DC_VERMM()
         {
@@ -703,7 +703,7 @@ namespace tGControlEvents
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const int ConstVal = ((int)(1));
+        public const int ConstVal = 1;
         
         private CtrlEvtSampleA()
         {
@@ -716,7 +716,7 @@ namespace tGControlEvents
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const int ConstVal = ((int)(2));
+        public const int ConstVal = 2;
         
         private CtrlEvtSampleB()
         {
@@ -729,7 +729,7 @@ namespace tGControlEvents
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const int ConstVal = ((int)(3));
+        public const int ConstVal = 3;
         
         private CtrlEvtDCJobFinished()
         {
@@ -742,7 +742,7 @@ namespace tGControlEvents
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const int ConstVal = ((int)(4));
+        public const int ConstVal = 4;
         
         private CtrlEvtMNAutoDiscoveryJobFinished()
         {
@@ -755,7 +755,7 @@ namespace tGControlEvents
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const int ConstVal = ((int)(1));
+        public const int ConstVal = 1;
         
         private CtrlEvtSampleA_01()
         {
@@ -795,7 +795,7 @@ namespace tGControlEvents
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const int ConstVal = ((int)(1));
+        public const int ConstVal = 1;
         
         private CtrlEvtSampleB_01()
         {
@@ -835,7 +835,7 @@ namespace tGControlEvents
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const int ConstVal = ((int)(2));
+        public const int ConstVal = 2;
         
         private CtrlEvtSampleA_02()
         {
@@ -881,7 +881,7 @@ namespace tGControlEvents
     {
         
         /// <summary>The constant itself corresponding to the IDL constant</summary>
-        public const int ConstVal = ((int)(1));
+        public const int ConstVal = 1;
         
         private CtrlEvtDCJobFinished_01()
         {

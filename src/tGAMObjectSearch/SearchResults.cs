@@ -536,7 +536,7 @@ namespace tGAMServer {
   [RepositoryID("IDL:tGAMServer/ANO_NO_AUTO_ADD_DCS:1.0")]
   public sealed class ANO_NO_AUTO_ADD_DCS : Ch.Elca.Iiop.Idl.IIdlEntity{
     
-    public const short ConstVal = (short)1;
+    public const short ConstVal = 1;
     
     private ANO_NO_AUTO_ADD_DCS() {
     }
@@ -550,7 +550,7 @@ namespace tGAMServer {
   [RepositoryID("IDL:tGAMServer/ANO_NO_AUTO_REG_DCS:1.0")]
   public sealed class ANO_NO_AUTO_REG_DCS : Ch.Elca.Iiop.Idl.IIdlEntity{
     
-    public const short ConstVal = (short)2;
+    public const short ConstVal = 2;
     
     private ANO_NO_AUTO_REG_DCS() {
     }
@@ -564,7 +564,7 @@ namespace tGAMServer {
   [RepositoryID("IDL:tGAMServer/ANO_IS_DIALUP_CONN:1.0")]
   public sealed class ANO_IS_DIALUP_CONN : Ch.Elca.Iiop.Idl.IIdlEntity{
     
-    public const short ConstVal = (short)128;
+    public const short ConstVal = 128;
     
     private ANO_IS_DIALUP_CONN() {
     }
@@ -578,7 +578,7 @@ namespace ExecHist {
   [RepositoryID("IDL:ExecHist/EHQM_ALL:1.0")]
   public sealed class EHQM_ALL : Ch.Elca.Iiop.Idl.IIdlEntity{
     
-    public const short ConstVal = (short)0;
+    public const short ConstVal = 0;
     
     private EHQM_ALL() {
     }
@@ -592,7 +592,7 @@ namespace ExecHist {
   [RepositoryID("IDL:ExecHist/EHQM_TASK:1.0")]
   public sealed class EHQM_TASK : Ch.Elca.Iiop.Idl.IIdlEntity{
     
-    public const short ConstVal = (short)1;
+    public const short ConstVal = 1;
     
     private EHQM_TASK() {
     }
@@ -606,7 +606,7 @@ namespace ExecHist {
   [RepositoryID("IDL:ExecHist/EHQM_HAND:1.0")]
   public sealed class EHQM_HAND : Ch.Elca.Iiop.Idl.IIdlEntity{
     
-    public const short ConstVal = (short)2;
+    public const short ConstVal = 2;
     
     private EHQM_HAND() {
     }
@@ -847,7 +847,7 @@ namespace tGScheduler {
   [RepositoryID("IDL:tGScheduler/BIT_EXECUTE:1.0")]
   public sealed class BIT_EXECUTE : Ch.Elca.Iiop.Idl.IIdlEntity{
     
-    public const byte ConstVal = (byte)1;
+    public const byte ConstVal = 1;
     
     private BIT_EXECUTE() {
     }
@@ -861,7 +861,7 @@ namespace tGScheduler {
   [RepositoryID("IDL:tGScheduler/BIT_REGSKIP:1.0")]
   public sealed class BIT_REGSKIP : Ch.Elca.Iiop.Idl.IIdlEntity{
     
-    public const byte ConstVal = (byte)2;
+    public const byte ConstVal = 2;
     
     private BIT_REGSKIP() {
     }
@@ -875,7 +875,7 @@ namespace tGScheduler {
   [RepositoryID("IDL:tGScheduler/BIT_EXCLUDE:1.0")]
   public sealed class BIT_EXCLUDE : Ch.Elca.Iiop.Idl.IIdlEntity{
     
-    public const byte ConstVal = (byte)4;
+    public const byte ConstVal = 4;
     
     private BIT_EXCLUDE() {
     }
@@ -889,7 +889,7 @@ namespace tGScheduler {
   [RepositoryID("IDL:tGScheduler/BIT_FAILURE:1.0")]
   public sealed class BIT_FAILURE : Ch.Elca.Iiop.Idl.IIdlEntity{
     
-    public const byte ConstVal = (byte)128;
+    public const byte ConstVal = 128;
     
     private BIT_FAILURE() {
     }

@@ -56,7 +56,7 @@ namespace tGAMServer {
 namespace tGAMServer.IManagedNode_package {
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:tGAMServer/IManagedNode/RCDO_BASIC_VIEW:1.0")]
 		public sealed class RCDO_BASIC_VIEW : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)0);
+			public const short ConstVal = 0;
 			private RCDO_BASIC_VIEW () {
 			}
 
@@ -64,7 +64,7 @@ namespace tGAMServer.IManagedNode_package {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:tGAMServer/IManagedNode/RCDO_FILL_INFO:1.0")]
 		public sealed class RCDO_FILL_INFO : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)1);
+			public const short ConstVal = 1;
 			private RCDO_FILL_INFO () {
 			}
 
@@ -72,7 +72,7 @@ namespace tGAMServer.IManagedNode_package {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:tGAMServer/IManagedNode/RCDO_FILL_INS:1.0")]
 		public sealed class RCDO_FILL_INS : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)2);
+			public const short ConstVal = 2;
 			private RCDO_FILL_INS () {
 			}
 
@@ -80,7 +80,7 @@ namespace tGAMServer.IManagedNode_package {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:tGAMServer/IManagedNode/RCDO_WITH_IN_CHILDS:1.0")]
 		public sealed class RCDO_WITH_IN_CHILDS : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)4);
+			public const short ConstVal = 4;
 			private RCDO_WITH_IN_CHILDS () {
 			}
 
@@ -88,7 +88,7 @@ namespace tGAMServer.IManagedNode_package {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:tGAMServer/IManagedNode/RCDO_WITH_OUT_CHILDS:1.0")]
 		public sealed class RCDO_WITH_OUT_CHILDS : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)8);
+			public const short ConstVal = 8;
 			private RCDO_WITH_OUT_CHILDS () {
 			}
 
@@ -96,7 +96,7 @@ namespace tGAMServer.IManagedNode_package {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:tGAMServer/IManagedNode/RCDO_WITH_IN_ALLCHILDS:1.0")]
 		public sealed class RCDO_WITH_IN_ALLCHILDS : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)16);
+			public const short ConstVal = 16;
 			private RCDO_WITH_IN_ALLCHILDS () {
 			}
 
@@ -104,7 +104,7 @@ namespace tGAMServer.IManagedNode_package {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:tGAMServer/IManagedNode/RCDO_WITH_OUT_ALLCHILDS:1.0")]
 		public sealed class RCDO_WITH_OUT_ALLCHILDS : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)32);
+			public const short ConstVal = 32;
 			private RCDO_WITH_OUT_ALLCHILDS () {
 			}
 
@@ -178,7 +178,7 @@ namespace tGAMServer.IManagedObject_package {
 namespace XML_tGAM {
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/StatDefault:1.0")]
 		public sealed class StatDefault : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)0);
+			public const short ConstVal = 0;
 			private StatDefault () {
 			}
 
@@ -186,7 +186,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/StatNoInfo:1.0")]
 		public sealed class StatNoInfo : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)1);
+			public const short ConstVal = 1;
 			private StatNoInfo () {
 			}
 
@@ -194,7 +194,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/StatNoCnfg:1.0")]
 		public sealed class StatNoCnfg : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)2);
+			public const short ConstVal = 2;
 			private StatNoCnfg () {
 			}
 
@@ -202,7 +202,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/StatNoProp:1.0")]
 		public sealed class StatNoProp : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)4);
+			public const short ConstVal = 4;
 			private StatNoProp () {
 			}
 
@@ -210,7 +210,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/StatNoMthd:1.0")]
 		public sealed class StatNoMthd : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)8);
+			public const short ConstVal = 8;
 			private StatNoMthd () {
 			}
 
@@ -218,7 +218,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/StatNoClsCnt:1.0")]
 		public sealed class StatNoClsCnt : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)16);
+			public const short ConstVal = 16;
 			private StatNoClsCnt () {
 			}
 
@@ -226,7 +226,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/StatNoRefCfg:1.0")]
 		public sealed class StatNoRefCfg : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)32);
+			public const short ConstVal = 32;
 			private StatNoRefCfg () {
 			}
 
@@ -234,7 +234,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/StatDescClsCnt:1.0")]
 		public sealed class StatDescClsCnt : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)8192);
+			public const short ConstVal = 8192;
 			private StatDescClsCnt () {
 			}
 
@@ -242,7 +242,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/StatRepairData:1.0")]
 		public sealed class StatRepairData : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)16384);
+			public const short ConstVal = 16384;
 			private StatRepairData () {
 			}
 
@@ -250,7 +250,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/StatMinInfo:1.0")]
 		public sealed class StatMinInfo : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)-32768);
+			public const short ConstVal = -32768;
 			private StatMinInfo () {
 			}
 
@@ -258,7 +258,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/DynaDefault:1.0")]
 		public sealed class DynaDefault : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)0);
+			public const short ConstVal = 0;
 			private DynaDefault () {
 			}
 
@@ -266,7 +266,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/DynaNoInfo:1.0")]
 		public sealed class DynaNoInfo : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)1);
+			public const short ConstVal = 1;
 			private DynaNoInfo () {
 			}
 
@@ -274,7 +274,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/DynaNoPols:1.0")]
 		public sealed class DynaNoPols : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const short ConstVal = ((short)2);
+			public const short ConstVal = 2;
 			private DynaNoPols () {
 			}
 
@@ -282,7 +282,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/ProcDefault:1.0")]
 		public sealed class ProcDefault : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const byte ConstVal = ((byte)0);
+			public const byte ConstVal = 0;
 			private ProcDefault () {
 			}
 
@@ -290,7 +290,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/ProcCompressed:1.0")]
 		public sealed class ProcCompressed : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const byte ConstVal = ((byte)1);
+			public const byte ConstVal = 1;
 			private ProcCompressed () {
 			}
 
@@ -298,7 +298,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/ProcFillOctetSeq:1.0")]
 		public sealed class ProcFillOctetSeq : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const byte ConstVal = ((byte)2);
+			public const byte ConstVal = 2;
 			private ProcFillOctetSeq () {
 			}
 
@@ -306,7 +306,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/ProcProvNamespaceRef:1.0")]
 		public sealed class ProcProvNamespaceRef : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const byte ConstVal = ((byte)64);
+			public const byte ConstVal = 64;
 			private ProcProvNamespaceRef () {
 			}
 
@@ -314,7 +314,7 @@ namespace XML_tGAM {
 
 		[Ch.Elca.Iiop.Idl.RepositoryIDAttribute("IDL:XML_tGAM/ProcProvSchemeLoc:1.0")]
 		public sealed class ProcProvSchemeLoc : Ch.Elca.Iiop.Idl.IIdlEntity {
-			public const byte ConstVal = ((byte)128);
+			public const byte ConstVal = 128;
 			private ProcProvSchemeLoc () {
 			}
 
